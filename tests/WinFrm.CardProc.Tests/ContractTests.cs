@@ -83,8 +83,7 @@ public class ContractTests {
         Assert.Equal(new[] { "CustomerRefID", "LimitLifeTime", "LimitPerCharge", "MerchID", "NumDays", "RPGUID", "ServiceDescrip", "StartDate" },
             written.Elements().Select(e => e.Name.LocalName));
         Assert.All(written.Elements(), e => Assert.Equal(Ns, e.Name.NamespaceName));
-        Assert.Equal("CUST-7|1200|100|42|365|Membership|2027-01-01T00:00:00",
-            string.Join("|", new[] { "CustomerRefID", "LimitLifeTime", "LimitPerCharge", "MerchID", "NumDays", "ServiceDescrip", "StartDate" }.Select(n => written.Element(X + n).Value)));
+        Assert.Equal("CUST-7|1200|100|42|365|a1b2|Membership|2027-01-01T00:00:00", string.Join("|", written.Elements().Select(e => e.Value)));
 
         api_ConsentCreateResponse response = Read<api_ConsentCreateResponse>("api_ConsentCreateResponse",
             "<ConsentID>9001</ConsentID><CreationSuccess>true</CreationSuccess><ErrCode>0</ErrCode><ErrMsg i:nil=\"true\"/>"
